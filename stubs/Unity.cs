@@ -1,6 +1,5 @@
 #:include ../src/*.cs
 #:property WarningLevel=0
-#:property PublishAot=false
 // stand-in for unity: runs the scripts and prints what it would show
 using System.Reflection;
 using Platform;
